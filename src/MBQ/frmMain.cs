@@ -16,14 +16,14 @@ namespace MBQ
         }
 
         /// <summary>
-        /// The branch is chosen by the child window's Text alone. The cast that follows relies on
-        /// that Text matching the form type.
+        /// The branch is chosen by the child window's form type, so a project opened from a file
+        /// saves as well as a new one.
         /// </summary>
         private void itmSaveProjectAs_Click(object sender, EventArgs e)
         {
             if (ActiveMdiChild == null) return;
             //Save Trigonometry Project
-            if (ActiveMdiChild.Text == "New Trigonometry")
+            if (ActiveMdiChild is frmTrigonometry)
             {
                 frmTrigonometry frm = (frmTrigonometry)ActiveMdiChild;
                 dlgSave.Title = "Save MBQ Project";
@@ -37,7 +37,7 @@ namespace MBQ
                 text += frm.z.ToString() + "\r\n";
                 System.IO.File.WriteAllText(dlgSave.FileName, text);
             }
-            if (ActiveMdiChild.Text == "New Ellipse")
+            if (ActiveMdiChild is frmEllipse)
             {
                 frmEllipse frm = (frmEllipse)ActiveMdiChild;
                 dlgSave.Title = "Save MBQ Project";
@@ -76,8 +76,7 @@ namespace MBQ
                 double y = double.Parse(Lines[3]);
                 double z = double.Parse(Lines[4]);
                 Form frm = new frmTrigonometry(x, y, z);
-                // The title becomes the file path rather than a "New ..." text like those the save
-                // handler checks.
+                // The title becomes the file path.
                 frm.Text = dlgOpen.FileName;
                 frm.MdiParent = this;
                 frm.Show();
