@@ -47,8 +47,8 @@ namespace MBQ
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(524, 384);
-            this.Controls.Add(this.btnExport);
             this.Controls.Add(this.dgvSpeed);
+            this.Controls.Add(this.btnExport);
             this.Name = "frmEllipse";
             this.Text = "frmEllipse";
             this.Load += new System.EventHandler(this.frmEllipse_Load);

@@ -78,7 +78,7 @@ namespace MBQ
                     physics.x = x;
                     // Each field is right-aligned to width 20, so values carry leading spaces
                     // after each comma.
-                    line = String.Format("{0,20}, {1,20}, {2,20}, {3,20}\r\n", i + 1, x, y, physics.V_OA);
+                    line = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,20}, {1,20}, {2,20}, {3,20}\r\n", i + 1, x, y, physics.V_OA);
                     CSV += line;
                     tetha += (2 * Math.PI) / (counter);
                 }

@@ -65,35 +65,42 @@ namespace MBQ
             dlgOpen.Filter = "Mathematic Base Quantum|*.mbqx";
             if (dlgOpen.ShowDialog() != DialogResult.OK) return;
             // Index 0 holds the type tag and index 1 the dash line, which is skipped. Values start
-            // at index 2. A file with fewer lines throws an index error.
-            string[] Lines = System.IO.File.ReadAllLines(dlgOpen.FileName);
-            //Read Trigonometry
-            if (Lines[0] == "Trigonometry")
+            // at index 2. A file with fewer lines or a value that is not a number is refused with a message.
+            try
             {
-                // Parse uses the current culture, as ToString does when saving, so the decimal
-                // separator must match between the two.
-                double x = double.Parse(Lines[2]);
-                double y = double.Parse(Lines[3]);
-                double z = double.Parse(Lines[4]);
-                Form frm = new frmTrigonometry(x, y, z);
-                // The title becomes the file path.
-                frm.Text = dlgOpen.FileName;
-                frm.MdiParent = this;
-                frm.Show();
-                frm.WindowState = FormWindowState.Maximized;
+                string[] Lines = System.IO.File.ReadAllLines(dlgOpen.FileName);
+                //Read Trigonometry
+                if (Lines[0] == "Trigonometry")
+                {
+                    // Parse uses the current culture, as ToString does when saving, so the decimal
+                    // separator must match between the two.
+                    double x = double.Parse(Lines[2]);
+                    double y = double.Parse(Lines[3]);
+                    double z = double.Parse(Lines[4]);
+                    Form frm = new frmTrigonometry(x, y, z);
+                    // The title becomes the file path.
+                    frm.Text = dlgOpen.FileName;
+                    frm.MdiParent = this;
+                    frm.Show();
+                    frm.WindowState = FormWindowState.Maximized;
+                }
+                //Read Ellipse
+                if (Lines[0] == "Ellipse")
+                {
+                    double speed = double.Parse(Lines[2]);
+                    double a = double.Parse(Lines[3]);
+                    double b = double.Parse(Lines[4]);
+                    int countEllipse = int.Parse(Lines[5]);
+                    Form frm = new frmEllipse(speed, a, b, countEllipse);
+                    frm.Text = dlgOpen.FileName;
+                    frm.MdiParent = this;
+                    frm.Show();
+                    frm.WindowState = FormWindowState.Maximized;
+                }
             }
-            //Read Ellipse
-            if (Lines[0] == "Ellipse")
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is FormatException || ex is OverflowException)
             {
-                double speed = double.Parse(Lines[2]);
-                double a = double.Parse(Lines[3]);
-                double b = double.Parse(Lines[4]);
-                int countEllipse = int.Parse(Lines[5]);
-                Form frm = new frmEllipse(speed, a, b, countEllipse);
-                frm.Text = dlgOpen.FileName;
-                frm.MdiParent = this;
-                frm.Show();
-                frm.WindowState = FormWindowState.Maximized;
+                MessageBox.Show(this, dlgOpen.FileName + " is not an MBQ project.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -130,7 +137,14 @@ namespace MBQ
 
         private void itmAbout_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.calrenix.example");
+            try
+            {
+                System.Diagnostics.Process.Start("http://www.calrenix.example");
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void itmExit_Click(object sender, EventArgs e)
@@ -142,12 +156,26 @@ namespace MBQ
         {
             // A relative name resolves against the current working directory and opens with
             // whatever program is associated with PDF files.
-            System.Diagnostics.Process.Start("EnglishHelp.pdf");
+            try
+            {
+                System.Diagnostics.Process.Start("EnglishHelp.pdf");
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void itmPersianHelp_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("PersianHelp.pdf");
+            try
+            {
+                System.Diagnostics.Process.Start("PersianHelp.pdf");
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

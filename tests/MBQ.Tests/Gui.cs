@@ -47,8 +47,14 @@ namespace MBQ.Tests
                 top.BeginInvoke(step, top);
             };
             timer.Start();
-            click();
-            timer.Stop();
+            try
+            {
+                click();
+            }
+            finally
+            {
+                timer.Stop();
+            }
             Assert.Equal(steps.Length, next);
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace MBQ.Tests
@@ -17,6 +18,19 @@ namespace MBQ.Tests
             byte[] head = new byte[5];
             using (FileStream file = File.OpenRead(Path.Combine(folder, name))) file.Read(head, 0, 5);
             Assert.Equal("%PDF-", Encoding.ASCII.GetString(head));
+        }
+
+        [Theory]
+        [InlineData("itmAbout")]
+        [InlineData("itmEnglishHelp")]
+        [InlineData("itmPersianHelp")]
+        public void HelpThatMonoCannotOpenIsToldAndTheProgramGoesOn(string item)
+        {
+            using (frmMain main = Gui.Start())
+            {
+                // Mono's Process.Start hands neither a document nor a URL to an opener.
+                Gui.Answering(() => Gui.Click(main, "mnuHelp", item), box => box.AcceptButton.PerformClick());
+            }
         }
     }
 }

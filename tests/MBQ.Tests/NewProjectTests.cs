@@ -31,6 +31,7 @@ namespace MBQ.Tests
                 Assert.Equal(4 + 1, grid.Rows.Count); // and the grid's row for new entries
                 Assert.Equal(new double[] { 10, 0 }, new[] { Cell(grid, 0, 1), Cell(grid, 0, 2) });
                 Assert.Equal(new double[] { 0, 10 }, new[] { Cell(grid, 1, 1), Cell(grid, 1, 2) });
+                Assert.False(grid.Bounds.IntersectsWith(Gui.Find<Button>(child, "btnExport").Bounds));
             }
         }
 

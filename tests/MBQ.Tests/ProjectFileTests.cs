@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,10 +10,12 @@ namespace MBQ.Tests
     public class ProjectFileTests : IDisposable
     {
         readonly string path = Path.Combine(Path.GetTempPath(), "MBQ-" + Guid.NewGuid().ToString("N") + ".mbqx");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
         public void Dispose()
         {
             File.Delete(path);
+            CultureInfo.CurrentCulture = culture;
         }
 
         [Fact]
@@ -65,6 +68,8 @@ namespace MBQ.Tests
         [Fact]
         public void ExportCsvWritesTheRowsOfTheGrid()
         {
+            // A culture whose decimal separator is the CSV's field separator.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             using (frmMain main = Gui.Start())
             {
                 Form child = Gui.NewEllipse(main, "10", "4", "2", "8");
@@ -75,7 +80,7 @@ namespace MBQ.Tests
                 Assert.Equal(9, lines.Length);
                 for (int i = 0; i < 8; i++)
                 {
-                    string[] cells = grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()).ToArray();
+                    string[] cells = grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture)).ToArray();
                     Assert.Equal(cells, lines[i + 1].Split(',').Select(f => f.Trim()));
                 }
             }
