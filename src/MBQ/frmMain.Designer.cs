@@ -17,7 +17,7 @@ namespace MBQ
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.mnuMain = new System.Windows.Forms.MenuStrip();
-            this.munFILE = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuProject = new System.Windows.Forms.ToolStripMenuItem();
             this.itmNewProject = new System.Windows.Forms.ToolStripMenuItem();
             this.itmOpenProject = new System.Windows.Forms.ToolStripMenuItem();
             this.itmSaveProjectAs = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,7 +41,7 @@ namespace MBQ
             // mnuMain
             // 
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.munFILE,
+            this.mnuProject,
             this.mnuWindow,
             this.mnuHelp});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
@@ -51,18 +51,18 @@ namespace MBQ
             this.mnuMain.TabIndex = 1;
             this.mnuMain.Text = "menuStrip1";
             // 
-            // munFILE
+            // mnuProject
             // 
-            this.munFILE.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuProject.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.itmNewProject,
             this.itmOpenProject,
             this.itmSaveProjectAs,
             this.itmCloseProject,
             this.toolStripSeparator1,
             this.itmExit});
-            this.munFILE.Name = "munFILE";
-            this.munFILE.Size = new System.Drawing.Size(66, 20);
-            this.munFILE.Text = "&PROJECT";
+            this.mnuProject.Name = "mnuProject";
+            this.mnuProject.Size = new System.Drawing.Size(66, 20);
+            this.mnuProject.Text = "&PROJECT";
             // 
             // itmNewProject
             // 
@@ -205,7 +205,7 @@ namespace MBQ
         }
 
         private System.Windows.Forms.MenuStrip mnuMain;
-        private System.Windows.Forms.ToolStripMenuItem munFILE;
+        private System.Windows.Forms.ToolStripMenuItem mnuProject;
         private System.Windows.Forms.ToolStripMenuItem itmNewProject;
         private System.Windows.Forms.ToolStripMenuItem itmOpenProject;
         private System.Windows.Forms.ToolStripMenuItem itmCloseProject;

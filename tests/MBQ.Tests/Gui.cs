@@ -102,7 +102,7 @@ namespace MBQ.Tests
 
         public static Form NewEllipse(frmMain main, string speed, string a, string b, string count)
         {
-            Answering(() => Click(main, "munFILE", "itmNewProject"),
+            Answering(() => Click(main, "mnuProject", "itmNewProject"),
                 Fill("Ellipse", "Speed", speed, "A", a, "B", b, "CountEllipse", count));
             return main.ActiveMdiChild;
         }

@@ -70,7 +70,7 @@ namespace MBQ.Tests
         {
             using (frmMain main = Gui.Start())
             {
-                Gui.Answering(() => Gui.Click(main, "munFILE", "itmNewProject"),
+                Gui.Answering(() => Gui.Click(main, "mnuProject", "itmNewProject"),
                     Gui.Fill("Trigonometry", "X", "3", "Y", "4", "Z", "5"));
                 Form child = main.MdiChildren.Single();
                 Assert.Equal("New Trigonometry", child.Text);
@@ -86,7 +86,7 @@ namespace MBQ.Tests
             using (frmMain main = Gui.Start())
             {
                 string message = null;
-                Gui.Answering(() => Gui.Click(main, "munFILE", "itmNewProject"),
+                Gui.Answering(() => Gui.Click(main, "mnuProject", "itmNewProject"),
                     Gui.Fill("Ellipse", "Speed", "1", "A", "", "B", "2", "CountEllipse", "4"),
                     box => { message = Gui.MessageText(box); box.AcceptButton.PerformClick(); },
                     dialog => Gui.Find<Button>(dialog, "btnCancel").PerformClick());

@@ -41,7 +41,7 @@ namespace MBQ.Tests
         {
             using (frmMain main = Gui.Start())
             {
-                Gui.Answering(() => Gui.Click(main, "munFILE", "itmNewProject"),
+                Gui.Answering(() => Gui.Click(main, "mnuProject", "itmNewProject"),
                     Gui.Fill("Trigonometry", "X", "3", "Y", "4", "Z", "5.5"));
                 SaveAs(main);
                 Assert.Equal(new[] { "Trigonometry", "------------", "3", "4", (5.5).ToString() }, File.ReadAllLines(path));
@@ -60,7 +60,7 @@ namespace MBQ.Tests
             using (frmMain main = Gui.Start())
             {
                 File.WriteAllText(path, "Circle\r\n------------\r\n1\r\n2\r\n3\r\n");
-                Gui.Answering(() => Gui.Click(main, "munFILE", "itmOpenProject"), Gui.FileName(path));
+                Gui.Answering(() => Gui.Click(main, "mnuProject", "itmOpenProject"), Gui.FileName(path));
                 Assert.Empty(main.MdiChildren);
             }
         }
@@ -97,7 +97,7 @@ namespace MBQ.Tests
                 Assert.Equal(first.Top, second.Top);
                 Assert.NotEqual(first.Left, second.Left);
                 Form third = Gui.NewEllipse(main, "1", "10", "10", "4");
-                Gui.Click(main, "munFILE", "itmCloseProject");
+                Gui.Click(main, "mnuProject", "itmCloseProject");
                 Assert.True(third.IsDisposed);
                 Assert.Equal(new[] { first, second }, main.MdiChildren);
             }
@@ -107,7 +107,7 @@ namespace MBQ.Tests
         public void ExitClosesTheMainWindow()
         {
             frmMain main = Gui.Start();
-            Gui.Click(main, "munFILE", "itmExit");
+            Gui.Click(main, "mnuProject", "itmExit");
             Assert.True(main.IsDisposed);
             // Exit also posts a quit message; taking it here keeps it from ending the next
             // test's modal dialogs.
@@ -116,12 +116,12 @@ namespace MBQ.Tests
 
         void SaveAs(frmMain main)
         {
-            Gui.Answering(() => Gui.Click(main, "munFILE", "itmSaveProjectAs"), Gui.FileName(path));
+            Gui.Answering(() => Gui.Click(main, "mnuProject", "itmSaveProjectAs"), Gui.FileName(path));
         }
 
         Form Open(frmMain main)
         {
-            Gui.Answering(() => Gui.Click(main, "munFILE", "itmOpenProject"), Gui.FileName(path));
+            Gui.Answering(() => Gui.Click(main, "mnuProject", "itmOpenProject"), Gui.FileName(path));
             Form opened = main.ActiveMdiChild;
             Assert.Equal(path, opened.Text);
             return opened;
