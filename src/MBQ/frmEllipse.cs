@@ -50,7 +50,7 @@ namespace MBQ
                 double y = ellipse.y;
                 physics.x = x;
                 dgvSpeed.Rows.Add(new object[] { i + 1, x, y, physics.V_OA });
-                tetha += (2 * Math.PI) / (counter);
+                tetha += (2 * Math.PI) / counter;
             }
 
         }
@@ -59,14 +59,12 @@ namespace MBQ
         {
             dlgSave.Title = "Export CSV File";
             dlgSave.Filter = "CSV File|*.csv";
-            DialogResult fileResult = dlgSave.ShowDialog();
-            if (fileResult == DialogResult.OK)
+            if (dlgSave.ShowDialog() == DialogResult.OK)
             {
                 string CSV = "#,X,Y,V(OA)\r\n";
                 TrianglePhysics.Physics physics = new TrianglePhysics.Physics(this.speed, this.a, this.b);
                 int counter = countEllipse;
                 TrianglePhysics.Ellipse ellipse = new TrianglePhysics.Ellipse(this.a, this.b);
-                string line = "";
                 double tetha = 0;
                 // Recomputes the same points as the grid instead of reading it, so this loop and
                 // the Load loop must stay alike.
@@ -78,9 +76,8 @@ namespace MBQ
                     physics.x = x;
                     // Each field is right-aligned to width 20, so values carry leading spaces
                     // after each comma.
-                    line = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,20}, {1,20}, {2,20}, {3,20}\r\n", i + 1, x, y, physics.V_OA);
-                    CSV += line;
-                    tetha += (2 * Math.PI) / (counter);
+                    CSV += String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,20}, {1,20}, {2,20}, {3,20}\r\n", i + 1, x, y, physics.V_OA);
+                    tetha += (2 * Math.PI) / counter;
                 }
                 System.IO.File.WriteAllText(dlgSave.FileName, CSV);
             }

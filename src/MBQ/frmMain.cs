@@ -29,8 +29,7 @@ namespace MBQ
                 dlgSave.Title = "Save MBQ Project";
                 dlgSave.Filter = "Mathematic Base Quantum|*.mbqx";
                 if (dlgSave.ShowDialog() != DialogResult.OK) return;
-                string text = "";
-                text = "Trigonometry\r\n";
+                string text = "Trigonometry\r\n";
                 text += "------------\r\n";
                 text += frm.x.ToString() + "\r\n";
                 text += frm.y.ToString() + "\r\n";
@@ -43,8 +42,7 @@ namespace MBQ
                 dlgSave.Title = "Save MBQ Project";
                 dlgSave.Filter = "Mathematic Base Quantum|*.mbqx";
                 if (dlgSave.ShowDialog() != DialogResult.OK) return;
-                string text = "";
-                text = "Ellipse\r\n";
+                string text = "Ellipse\r\n";
                 text += "------------\r\n";
                 text += frm.speed.ToString() + "\r\n";
                 text += frm.a.ToString() + "\r\n";
