@@ -39,18 +39,18 @@ namespace MBQ
             dgvSpeed.Columns.Add("V(OA)", "V(OA)");
             int counter = countEllipse;
             TrianglePhysics.Ellipse ellipse = new TrianglePhysics.Ellipse(a, b);
-            double tetha = 0;
+            double teta = 0;
             // Samples counter points evenly by angle. With counter 4 the step is π/2, giving 0,
             // π/2, π and 3π/2, so the start point is not repeated. With counter 0 the loop never
             // runs and nothing is divided.
             for (int i = 0; i < counter; i++)
             {
-                ellipse.Teta = tetha;
+                ellipse.Teta = teta;
                 double x = ellipse.x;
                 double y = ellipse.y;
                 physics.x = x;
                 dgvSpeed.Rows.Add(new object[] { i + 1, x, y, physics.V_OA });
-                tetha += (2 * Math.PI) / counter;
+                teta += (2 * Math.PI) / counter;
             }
 
         }
@@ -65,19 +65,19 @@ namespace MBQ
                 TrianglePhysics.Physics physics = new TrianglePhysics.Physics(this.speed, this.a, this.b);
                 int counter = countEllipse;
                 TrianglePhysics.Ellipse ellipse = new TrianglePhysics.Ellipse(this.a, this.b);
-                double tetha = 0;
+                double teta = 0;
                 // Recomputes the same points as the grid instead of reading it, so this loop and
                 // the Load loop must stay alike.
                 for (int i = 0; i < counter; i++)
                 {
-                    ellipse.Teta = tetha;
+                    ellipse.Teta = teta;
                     double x = ellipse.x;
                     double y = ellipse.y;
                     physics.x = x;
                     // Each field is right-aligned to width 20, so values carry leading spaces
                     // after each comma.
                     CSV += String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0,20}, {1,20}, {2,20}, {3,20}\r\n", i + 1, x, y, physics.V_OA);
-                    tetha += (2 * Math.PI) / counter;
+                    teta += (2 * Math.PI) / counter;
                 }
                 System.IO.File.WriteAllText(dlgSave.FileName, CSV);
             }

@@ -84,9 +84,9 @@ namespace TrianglePhysics
 				double Vr = myX * Math.Sqrt(Math.Abs(Math.Pow(myC, 2) - Math.Pow(V0, 2))) + Math.Sqrt(Math.Pow(myB, 2) * (1 - Math.Pow(myX, 2) / Math.Pow(myA, 2))) * V0;
 				// Distance from the origin to the ellipse point (x, y), where y = b·sqrt(1 −
 				// x²/a²); |x| > a makes this NaN.
-				double Lenght_BQ = Math.Sqrt(Math.Pow(myX, 2) + Math.Pow(myB, 2) * (1 - Math.Pow(myX, 2) / Math.Pow(myA, 2)));
+				double Length_BQ = Math.Sqrt(Math.Pow(myX, 2) + Math.Pow(myB, 2) * (1 - Math.Pow(myX, 2) / Math.Pow(myA, 2)));
 
-				myVOA = Vr / Lenght_BQ;
+				myVOA = Vr / Length_BQ;
 				return myVOA;
 			}
 		}
