@@ -16,8 +16,8 @@ namespace MBQ
         }
 
         /// <summary>
-        /// Parses the fields as the open handler does and creates the child with the title that
-        /// the save handler looks for. A field that does not parse keeps the dialog open.
+        /// Parses the fields as the open handler does and creates the child titled "New
+        /// Trigonometry" or "New Ellipse". A field that does not parse keeps the dialog open.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
